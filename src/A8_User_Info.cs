@@ -85,7 +85,7 @@ public sealed class A8_User_Info : pb::IMessage<A8_User_Info> {
 
   /// <summary>用户专题信息</summary>
   public const int UserTopicInfoFieldNumber = 13;
-  private global::User_Topic_Info userTopicInfo_;
+  private global::api.panel.v1.User_Topic_Info userTopicInfo_;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -245,7 +245,7 @@ public sealed class A8_User_Info : pb::IMessage<A8_User_Info> {
   /// <summary>用户专题信息</summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::User_Topic_Info UserTopicInfo {
+  public global::api.panel.v1.User_Topic_Info UserTopicInfo {
     get { return userTopicInfo_; }
     set {
       userTopicInfo_ = value;
@@ -496,7 +496,7 @@ public sealed class A8_User_Info : pb::IMessage<A8_User_Info> {
     }
     if (other.userTopicInfo_ != null) {
       if (userTopicInfo_ == null) {
-        userTopicInfo_ = new global::User_Topic_Info();
+        userTopicInfo_ = new global::api.panel.v1.User_Topic_Info();
       }
       UserTopicInfo.MergeFrom(other.UserTopicInfo);
     }
@@ -587,7 +587,7 @@ public sealed class A8_User_Info : pb::IMessage<A8_User_Info> {
         }
         case 106: {
           if (userTopicInfo_ == null) {
-            userTopicInfo_ = new global::User_Topic_Info();
+            userTopicInfo_ = new global::api.panel.v1.User_Topic_Info();
           }
           input.ReadMessage(userTopicInfo_);
           break;

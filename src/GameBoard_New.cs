@@ -156,11 +156,11 @@ public sealed class GameBoard_New : pb::IMessage<GameBoard_New>
   /// and the value uses tag 18 (field 2, message). The entry tag 74 is (9 &lt;&lt; 3) | 2, matching
   /// GbLikeListFieldNumber.
   /// </summary>
-  private static readonly pbc::MapField<uint, global::GBLike_Info>.Codec _map_gbLikeList_codec
-      = new pbc::MapField<uint, global::GBLike_Info>.Codec(pb::FieldCodec.ForUInt32(8), pb::FieldCodec.ForMessage(18, global::GBLike_Info.Parser), 74);
-  private readonly pbc::MapField<uint, global::GBLike_Info> gbLikeList_ = new pbc::MapField<uint, global::GBLike_Info>();
+  private static readonly pbc::MapField<uint, global::api.panel.v1.GBLike_Info>.Codec _map_gbLikeList_codec
+      = new pbc::MapField<uint, global::api.panel.v1.GBLike_Info>.Codec(pb::FieldCodec.ForUInt32(8), pb::FieldCodec.ForMessage(18, global::api.panel.v1.GBLike_Info.Parser), 74);
+  private readonly pbc::MapField<uint, global::api.panel.v1.GBLike_Info> gbLikeList_ = new pbc::MapField<uint, global::api.panel.v1.GBLike_Info>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::MapField<uint, global::GBLike_Info> GbLikeList {
+  public pbc::MapField<uint, global::api.panel.v1.GBLike_Info> GbLikeList {
     get { return gbLikeList_; }
   }
 

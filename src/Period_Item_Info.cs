@@ -125,10 +125,10 @@ public sealed class Period_Item_Info : IMessage<Period_Item_Info>, IMessage, IEq
     }
 
     public const int GbInfoFieldNumber = 6;
-    private GameBoard gbInfo_;
+    private GameBoard_New gbInfo_;
 
     [DebuggerNonUserCode]
-    public GameBoard GbInfo {
+    public GameBoard_New GbInfo {
         get { return gbInfo_; }
         set { gbInfo_ = value; }
     }
@@ -301,7 +301,7 @@ public sealed class Period_Item_Info : IMessage<Period_Item_Info>, IMessage, IEq
         }
         if (other.gbInfo_ != null) {
             if (gbInfo_ == null) {
-                gbInfo_ = new GameBoard();
+                gbInfo_ = new GameBoard_New();
             }
             GbInfo.MergeFrom(other.GbInfo);
         }
@@ -348,7 +348,7 @@ public sealed class Period_Item_Info : IMessage<Period_Item_Info>, IMessage, IEq
                     // A repeated field 6 in the stream merges into the board already read instead
                     // of discarding it; repeated scalar fields end with the last value read.
                     if (gbInfo_ == null) {
-                        gbInfo_ = new GameBoard();
+                        gbInfo_ = new GameBoard_New();
                     }
                     input.ReadMessage(gbInfo_);
                     break;

@@ -20,7 +20,7 @@ namespace A8 {
     public static pbr::MessageDescriptor Descriptor {
       // Index 84 is this type's position among the message types of the file descriptor. It must
       // match the declaration order there, or reflection and JSON output use the wrong schema.
-      get { return global::A8.A8Reflection.Descriptor.MessageTypes[84]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[84]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -44,9 +44,9 @@ namespace A8 {
 
     /// <summary>Field number for the "ClassInfo" field.</summary>
     public const int ClassInfoFieldNumber = 1;
-    private global::A8.A8_Class_Info classInfo_;
+    private global::A8_Class_Info classInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::A8.A8_Class_Info ClassInfo {
+    public global::A8_Class_Info ClassInfo {
       get { return classInfo_; }
       // The setter stores the reference without copying. Null is allowed and means the field is
       // absent.
@@ -124,7 +124,7 @@ namespace A8 {
       if (other.classInfo_ != null) {
         if (classInfo_ == null) {
           // An empty target is allocated first so the nested merge has an instance to merge into.
-          classInfo_ = new global::A8.A8_Class_Info();
+          classInfo_ = new global::A8_Class_Info();
         }
         ClassInfo.MergeFrom(other.ClassInfo);
       }
@@ -147,7 +147,7 @@ namespace A8 {
           // replacing it.
           case 10: {
             if (classInfo_ == null) {
-              classInfo_ = new global::A8.A8_Class_Info();
+              classInfo_ = new global::A8_Class_Info();
             }
             // ReadMessage reads the length prefix and limits parsing of the nested message to that
             // many bytes.
@@ -167,7 +167,7 @@ namespace A8 {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A8.A8Reflection.Descriptor.MessageTypes[85]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[85]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -288,7 +288,7 @@ namespace A8 {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A8.A8Reflection.Descriptor.MessageTypes[86]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[86]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -313,9 +313,9 @@ namespace A8 {
 
     /// <summary>Field number for the "AddInfo" field.</summary>
     public const int AddInfoFieldNumber = 1;
-    private global::A8.A8_User_Display_Info addInfo_;
+    private global::A8_User_Display_Info addInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::A8.A8_User_Display_Info AddInfo {
+    public global::A8_User_Display_Info AddInfo {
       get { return addInfo_; }
       set {
         addInfo_ = value;
@@ -400,7 +400,7 @@ namespace A8 {
       }
       if (other.addInfo_ != null) {
         if (addInfo_ == null) {
-          addInfo_ = new global::A8.A8_User_Display_Info();
+          addInfo_ = new global::A8_User_Display_Info();
         }
         AddInfo.MergeFrom(other.AddInfo);
       }
@@ -420,7 +420,7 @@ namespace A8 {
             break;
           case 10: {
             if (addInfo_ == null) {
-              addInfo_ = new global::A8.A8_User_Display_Info();
+              addInfo_ = new global::A8_User_Display_Info();
             }
             input.ReadMessage(addInfo_);
             break;
@@ -442,7 +442,7 @@ namespace A8 {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A8.A8Reflection.Descriptor.MessageTypes[87]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[87]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -587,7 +587,7 @@ namespace A8 {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A8.A8Reflection.Descriptor.MessageTypes[88]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[88]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -624,9 +624,9 @@ namespace A8 {
 
     /// <summary>Field number for the "TaskInfo" field.</summary>
     public const int TaskInfoFieldNumber = 2;
-    private global::A8.A8_Task_Info taskInfo_;
+    private global::A8_Task_Info taskInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::A8.A8_Task_Info TaskInfo {
+    public global::A8_Task_Info TaskInfo {
       get { return taskInfo_; }
       set {
         taskInfo_ = value;
@@ -700,7 +700,7 @@ namespace A8 {
       }
       if (other.taskInfo_ != null) {
         if (taskInfo_ == null) {
-          taskInfo_ = new global::A8.A8_Task_Info();
+          taskInfo_ = new global::A8_Task_Info();
         }
         TaskInfo.MergeFrom(other.TaskInfo);
       }
@@ -720,7 +720,7 @@ namespace A8 {
           }
           case 18: {
             if (taskInfo_ == null) {
-              taskInfo_ = new global::A8.A8_Task_Info();
+              taskInfo_ = new global::A8_Task_Info();
             }
             input.ReadMessage(taskInfo_);
             break;
@@ -738,7 +738,7 @@ namespace A8 {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A8.A8Reflection.Descriptor.MessageTypes[89]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[89]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -773,9 +773,9 @@ namespace A8 {
 
     /// <summary>Field number for the "TaskInfo" field.</summary>
     public const int TaskInfoFieldNumber = 2;
-    private global::A8.A8_Task_Info taskInfo_;
+    private global::A8_Task_Info taskInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public global::A8.A8_Task_Info TaskInfo {
+    public global::A8_Task_Info TaskInfo {
       get { return taskInfo_; }
       set {
         taskInfo_ = value;
@@ -847,7 +847,7 @@ namespace A8 {
       }
       if (other.taskInfo_ != null) {
         if (taskInfo_ == null) {
-          taskInfo_ = new global::A8.A8_Task_Info();
+          taskInfo_ = new global::A8_Task_Info();
         }
         // Existing TaskInfo fields survive unless other.TaskInfo sets them.
         TaskInfo.MergeFrom(other.TaskInfo);
@@ -868,7 +868,7 @@ namespace A8 {
           }
           case 18: {
             if (taskInfo_ == null) {
-              taskInfo_ = new global::A8.A8_Task_Info();
+              taskInfo_ = new global::A8_Task_Info();
             }
             input.ReadMessage(taskInfo_);
             break;

@@ -18,7 +18,7 @@ namespace A8 {
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the file descriptor's message list: 127
       // for the request, 128 for the reply.
-      get { return global::A8.A8Reflection.Descriptor.MessageTypes[127]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[127]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -111,9 +111,9 @@ namespace A8 {
 
     /// <summary>Field number for the "gbAttachInfo" field.</summary>
     public const int GbAttachInfoFieldNumber = 7;
-    private global::A8.GB_Attach_Info gbAttachInfo_;
+    private global::GB_Attach_Info gbAttachInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::A8.GB_Attach_Info GbAttachInfo {
+    public global::GB_Attach_Info GbAttachInfo {
       get { return gbAttachInfo_; }
       set {
         gbAttachInfo_ = value;
@@ -144,9 +144,9 @@ namespace A8 {
 
     /// <summary>Field number for the "gbProjectLanguageType" field.</summary>
     public const int GbProjectLanguageTypeFieldNumber = 10;
-    private global::A8.Project_Language_Type gbProjectLanguageType_ = 0;
+    private global::Project_Language_Type gbProjectLanguageType_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::A8.Project_Language_Type GbProjectLanguageType {
+    public global::Project_Language_Type GbProjectLanguageType {
       get { return gbProjectLanguageType_; }
       set {
         gbProjectLanguageType_ = value;
@@ -155,9 +155,9 @@ namespace A8 {
 
     /// <summary>Field number for the "gbFiles" field.</summary>
     public const int GbFilesFieldNumber = 11;
-    private global::A8.FileList gbFiles_;
+    private global::FileList gbFiles_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::A8.FileList GbFiles {
+    public global::FileList GbFiles {
       get { return gbFiles_; }
       set {
         gbFiles_ = value;
@@ -166,9 +166,9 @@ namespace A8 {
 
     /// <summary>Field number for the "gbAttachInfoNew" field.</summary>
     public const int GbAttachInfoNewFieldNumber = 12;
-    private global::A8.K8_Attach_Info gbAttachInfoNew_;
+    private global::K8_Attach_Info gbAttachInfoNew_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::A8.K8_Attach_Info GbAttachInfoNew {
+    public global::K8_Attach_Info GbAttachInfoNew {
       get { return gbAttachInfoNew_; }
       set {
         gbAttachInfoNew_ = value;
@@ -355,7 +355,7 @@ namespace A8 {
       // it. An empty instance is created first when none exists.
       if (other.gbAttachInfo_ != null) {
         if (gbAttachInfo_ == null) {
-          gbAttachInfo_ = new global::A8.GB_Attach_Info();
+          gbAttachInfo_ = new global::GB_Attach_Info();
         }
         GbAttachInfo.MergeFrom(other.GbAttachInfo);
       }
@@ -370,13 +370,13 @@ namespace A8 {
       }
       if (other.gbFiles_ != null) {
         if (gbFiles_ == null) {
-          gbFiles_ = new global::A8.FileList();
+          gbFiles_ = new global::FileList();
         }
         GbFiles.MergeFrom(other.GbFiles);
       }
       if (other.gbAttachInfoNew_ != null) {
         if (gbAttachInfoNew_ == null) {
-          gbAttachInfoNew_ = new global::A8.K8_Attach_Info();
+          gbAttachInfoNew_ = new global::K8_Attach_Info();
         }
         GbAttachInfoNew.MergeFrom(other.GbAttachInfoNew);
       }
@@ -421,7 +421,7 @@ namespace A8 {
             // If the nested field occurs again in the input, it merges into the object read
             // earlier rather than replacing it.
             if (gbAttachInfo_ == null) {
-              gbAttachInfo_ = new global::A8.GB_Attach_Info();
+              gbAttachInfo_ = new global::GB_Attach_Info();
             }
             input.ReadMessage(gbAttachInfo_);
             break;
@@ -437,19 +437,19 @@ namespace A8 {
           case 80: {
             // The raw number is cast without a range check, so values not declared in
             // Project_Language_Type are kept as they are.
-            gbProjectLanguageType_ = (global::A8.Project_Language_Type) input.ReadEnum();
+            gbProjectLanguageType_ = (global::Project_Language_Type) input.ReadEnum();
             break;
           }
           case 90: {
             if (gbFiles_ == null) {
-              gbFiles_ = new global::A8.FileList();
+              gbFiles_ = new global::FileList();
             }
             input.ReadMessage(gbFiles_);
             break;
           }
           case 98: {
             if (gbAttachInfoNew_ == null) {
-              gbAttachInfoNew_ = new global::A8.K8_Attach_Info();
+              gbAttachInfoNew_ = new global::K8_Attach_Info();
             }
             input.ReadMessage(gbAttachInfoNew_);
             break;
@@ -471,7 +471,7 @@ namespace A8 {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::A8.A8Reflection.Descriptor.MessageTypes[128]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[128]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -543,9 +543,9 @@ namespace A8 {
 
     /// <summary>Field number for the "gbInfo" field.</summary>
     public const int GbInfoFieldNumber = 13;
-    private global::A8.GameBoard gbInfo_;
+    private global::GameBoard_New gbInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::A8.GameBoard GbInfo {
+    public global::GameBoard_New GbInfo {
       get { return gbInfo_; }
       set {
         gbInfo_ = value;
@@ -655,7 +655,7 @@ namespace A8 {
       }
       if (other.gbInfo_ != null) {
         if (gbInfo_ == null) {
-          gbInfo_ = new global::A8.GameBoard();
+          gbInfo_ = new global::GameBoard_New();
         }
         GbInfo.MergeFrom(other.GbInfo);
       }
@@ -689,7 +689,7 @@ namespace A8 {
           }
           case 106: {
             if (gbInfo_ == null) {
-              gbInfo_ = new global::A8.GameBoard();
+              gbInfo_ = new global::GameBoard_New();
             }
             input.ReadMessage(gbInfo_);
             break;

@@ -17,7 +17,7 @@ namespace A8 {
             // Index 78 is this message's position in the descriptor's message list. The six
             // classes here take 78 to 83 in file order, so adding or reordering messages in the
             // schema moves all of these together.
-            get { return global::A8.A8Reflection.Descriptor.MessageTypes[78]; }
+            get { return global::A8Reflection.Descriptor.MessageTypes[78]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -69,12 +69,12 @@ namespace A8 {
         /// and must stay 7 even though 2 to 6 are unused here. The default 0 is likewise never
         /// written.
         /// </summary>
-        private global::A8.Project_Language_Type reqProjectType_ = 0;
+        private global::Project_Language_Type reqProjectType_ = 0;
         /// <summary>
         ///学习语言类型，如乌克兰,中文
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::A8.Project_Language_Type ReqProjectType {
+        public global::Project_Language_Type ReqProjectType {
             get { return reqProjectType_; }
             set {
                 reqProjectType_ = value;
@@ -190,7 +190,7 @@ namespace A8 {
                     case 56: {
                         // The enum number is cast and stored without a range check, so a number
                         // the enum does not define is kept as that raw value.
-                        reqProjectType_ = (global::A8.Project_Language_Type) input.ReadEnum();
+                        reqProjectType_ = (global::Project_Language_Type) input.ReadEnum();
                         break;
                     }
                 }
@@ -214,7 +214,7 @@ namespace A8 {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-            get { return global::A8.A8Reflection.Descriptor.MessageTypes[79]; }
+            get { return global::A8Reflection.Descriptor.MessageTypes[79]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -244,15 +244,15 @@ namespace A8 {
         /// Tag 10 is (1 &lt;&lt; 3) | 2: field 1 with wire type 2 (length-delimited), because each
         /// entry is an embedded message.
         /// </summary>
-        private static readonly Google.Protobuf.FieldCodec<global::A8.A8_Class_Info> _repeated_classInfoList_codec
-            = Google.Protobuf.FieldCodec.ForMessage(10, global::A8.A8_Class_Info.Parser);
+        private static readonly Google.Protobuf.FieldCodec<global::A8_Class_Info> _repeated_classInfoList_codec
+            = Google.Protobuf.FieldCodec.ForMessage(10, global::A8_Class_Info.Parser);
         /// <summary>
         /// The list is readonly and has no setter. Callers fill or clear it in place, it is never
         /// null, and an empty list writes nothing.
         /// </summary>
-        private readonly Google.Protobuf.Collections.RepeatedField<global::A8.A8_Class_Info> classInfoList_ = new Google.Protobuf.Collections.RepeatedField<global::A8.A8_Class_Info>();
+        private readonly Google.Protobuf.Collections.RepeatedField<global::A8_Class_Info> classInfoList_ = new Google.Protobuf.Collections.RepeatedField<global::A8_Class_Info>();
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public Google.Protobuf.Collections.RepeatedField<global::A8.A8_Class_Info> ClassInfoList {
+        public Google.Protobuf.Collections.RepeatedField<global::A8_Class_Info> ClassInfoList {
             get { return classInfoList_; }
         }
 
@@ -353,7 +353,7 @@ namespace A8 {
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
             // Index 80 in the descriptor's message list. It must stay in step with the schema's
             // message order.
-            get { return global::A8.A8Reflection.Descriptor.MessageTypes[80]; }
+            get { return global::A8Reflection.Descriptor.MessageTypes[80]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -527,7 +527,7 @@ namespace A8 {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
             // Index 81 in the descriptor's message list.
-            get { return global::A8.A8Reflection.Descriptor.MessageTypes[81]; }
+            get { return global::A8Reflection.Descriptor.MessageTypes[81]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -695,7 +695,7 @@ namespace A8 {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
             // Index 82 in the descriptor's message list.
-            get { return global::A8.A8Reflection.Descriptor.MessageTypes[82]; }
+            get { return global::A8Reflection.Descriptor.MessageTypes[82]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -862,7 +862,7 @@ namespace A8 {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
             // Index 83 must follow the schema's message order, as the five indexes before it do.
-            get { return global::A8.A8Reflection.Descriptor.MessageTypes[83]; }
+            get { return global::A8Reflection.Descriptor.MessageTypes[83]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

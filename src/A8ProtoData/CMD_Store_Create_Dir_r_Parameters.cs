@@ -45,8 +45,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "StoreType" field.</summary>
     public const int StoreTypeFieldNumber = 1;
-    private global::A8ProtoData.Store_Type storeType_ = 0;
-    public global::A8ProtoData.Store_Type StoreType {
+    private global::Store_Type storeType_ = 0;
+    public global::Store_Type StoreType {
       get { return storeType_; }
       set {
         storeType_ = value;
@@ -155,7 +155,7 @@ namespace A8ProtoData {
           case 8: {
             // The raw integer is cast without a range check, so values outside Store_Type's named
             // members are kept as they are.
-            storeType_ = (global::A8ProtoData.Store_Type) input.ReadEnum();
+            storeType_ = (global::Store_Type) input.ReadEnum();
             break;
           }
           case 18: {
@@ -202,8 +202,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "StoreType" field.</summary>
     public const int StoreTypeFieldNumber = 1;
-    private global::A8ProtoData.Store_Type storeType_ = 0;
-    public global::A8ProtoData.Store_Type StoreType {
+    private global::Store_Type storeType_ = 0;
+    public global::Store_Type StoreType {
       get { return storeType_; }
       set {
         storeType_ = value;
@@ -289,7 +289,7 @@ namespace A8ProtoData {
             input.SkipLastField();
             break;
           case 8: {
-            storeType_ = (global::A8ProtoData.Store_Type) input.ReadEnum();
+            storeType_ = (global::Store_Type) input.ReadEnum();
             break;
           }
           case 18: {
@@ -333,8 +333,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "StoreType" field.</summary>
     public const int StoreTypeFieldNumber = 1;
-    private global::A8ProtoData.Store_Type storeType_ = 0;
-    public global::A8ProtoData.Store_Type StoreType {
+    private global::Store_Type storeType_ = 0;
+    public global::Store_Type StoreType {
       get { return storeType_; }
       set {
         storeType_ = value;
@@ -398,7 +398,7 @@ namespace A8ProtoData {
             input.SkipLastField();
             break;
           case 8: {
-            storeType_ = (global::A8ProtoData.Store_Type) input.ReadEnum();
+            storeType_ = (global::Store_Type) input.ReadEnum();
             break;
           }
         }
@@ -442,8 +442,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "StoreType" field.</summary>
     public const int StoreTypeFieldNumber = 1;
-    private global::A8ProtoData.Store_Type storeType_ = 0;
-    public global::A8ProtoData.Store_Type StoreType {
+    private global::Store_Type storeType_ = 0;
+    public global::Store_Type StoreType {
       get { return storeType_; }
       set {
         storeType_ = value;
@@ -452,8 +452,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "StoreData" field.</summary>
     public const int StoreDataFieldNumber = 2;
-    private global::A8ProtoData.FileList storeData_;
-    public global::A8ProtoData.FileList StoreData {
+    private global::FileList storeData_;
+    public global::FileList StoreData {
       get { return storeData_; }
       set {
         // Null is accepted here and means the field is unset.
@@ -526,7 +526,7 @@ namespace A8ProtoData {
       // it. An empty FileList is created first when this side has none.
       if (other.storeData_ != null) {
         if (storeData_ == null) {
-          storeData_ = new global::A8ProtoData.FileList();
+          storeData_ = new global::FileList();
         }
         StoreData.MergeFrom(other.StoreData);
       }
@@ -540,14 +540,14 @@ namespace A8ProtoData {
             input.SkipLastField();
             break;
           case 8: {
-            storeType_ = (global::A8ProtoData.Store_Type) input.ReadEnum();
+            storeType_ = (global::Store_Type) input.ReadEnum();
             break;
           }
           case 18: {
             // ReadMessage merges into the existing instance, so two field-2 occurrences in one
             // input are combined rather than the later one winning.
             if (storeData_ == null) {
-              storeData_ = new global::A8ProtoData.FileList();
+              storeData_ = new global::FileList();
             }
             input.ReadMessage(storeData_);
             break;
@@ -593,8 +593,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "StoreType" field.</summary>
     public const int StoreTypeFieldNumber = 1;
-    private global::A8ProtoData.Store_Type storeType_ = 0;
-    public global::A8ProtoData.Store_Type StoreType {
+    private global::Store_Type storeType_ = 0;
+    public global::Store_Type StoreType {
       get { return storeType_; }
       set {
         storeType_ = value;
@@ -603,8 +603,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "PublishData" field.</summary>
     public const int PublishDataFieldNumber = 2;
-    private global::A8ProtoData.FileList publishData_;
-    public global::A8ProtoData.FileList PublishData {
+    private global::FileList publishData_;
+    public global::FileList PublishData {
       get { return publishData_; }
       set {
         // Null is accepted and means the field is unset. An empty non-null list is still written
@@ -673,7 +673,7 @@ namespace A8ProtoData {
         // The nested list is merged into the existing one, not swapped for the other message's
         // instance.
         if (publishData_ == null) {
-          publishData_ = new global::A8ProtoData.FileList();
+          publishData_ = new global::FileList();
         }
         PublishData.MergeFrom(other.PublishData);
       }
@@ -687,13 +687,13 @@ namespace A8ProtoData {
             input.SkipLastField();
             break;
           case 8: {
-            storeType_ = (global::A8ProtoData.Store_Type) input.ReadEnum();
+            storeType_ = (global::Store_Type) input.ReadEnum();
             break;
           }
           case 18: {
             // A repeated field 2 in the input merges into the same FileList.
             if (publishData_ == null) {
-              publishData_ = new global::A8ProtoData.FileList();
+              publishData_ = new global::FileList();
             }
             input.ReadMessage(publishData_);
             break;
@@ -738,8 +738,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "StoreType" field.</summary>
     public const int StoreTypeFieldNumber = 1;
-    private global::A8ProtoData.Store_Type storeType_ = 0;
-    public global::A8ProtoData.Store_Type StoreType {
+    private global::Store_Type storeType_ = 0;
+    public global::Store_Type StoreType {
       get { return storeType_; }
       set {
         storeType_ = value;
@@ -748,8 +748,8 @@ namespace A8ProtoData {
 
     /// <summary>Field number for the "PublishData" field.</summary>
     public const int PublishDataFieldNumber = 2;
-    private global::A8ProtoData.FileList publishData_;
-    public global::A8ProtoData.FileList PublishData {
+    private global::FileList publishData_;
+    public global::FileList PublishData {
       get { return publishData_; }
       set {
         publishData_ = value;
@@ -816,7 +816,7 @@ namespace A8ProtoData {
         // An empty FileList is created before merging, so after this step PublishData is non-null
         // whenever the other message's was.
         if (publishData_ == null) {
-          publishData_ = new global::A8ProtoData.FileList();
+          publishData_ = new global::FileList();
         }
         PublishData.MergeFrom(other.PublishData);
       }
@@ -830,12 +830,12 @@ namespace A8ProtoData {
             input.SkipLastField();
             break;
           case 8: {
-            storeType_ = (global::A8ProtoData.Store_Type) input.ReadEnum();
+            storeType_ = (global::Store_Type) input.ReadEnum();
             break;
           }
           case 18: {
             if (publishData_ == null) {
-              publishData_ = new global::A8ProtoData.FileList();
+              publishData_ = new global::FileList();
             }
             input.ReadMessage(publishData_);
             break;

@@ -24,7 +24,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Proto.A8Reflection.Descriptor.MessageTypes[134]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[134]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -48,9 +48,9 @@ namespace Proto {
 
     /// <summary>Field number for the "gb_info" field.</summary>
     public const int GbInfoFieldNumber = 1;
-    private global::Proto.GameBoard gbInfo_;
+    private global::GameBoard_New gbInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Proto.GameBoard GbInfo {
+    public global::GameBoard_New GbInfo {
       get { return gbInfo_; }
       set {
         gbInfo_ = value;
@@ -110,7 +110,7 @@ namespace Proto {
       }
       if (other.gbInfo_ != null) {
         if (gbInfo_ == null) {
-          gbInfo_ = new global::Proto.GameBoard();
+          gbInfo_ = new global::GameBoard_New();
         }
         GbInfo.MergeFrom(other.GbInfo);
       }
@@ -126,7 +126,7 @@ namespace Proto {
             break;
           case 10: {
             if (gbInfo_ == null) {
-              gbInfo_ = new global::Proto.GameBoard();
+              gbInfo_ = new global::GameBoard_New();
             }
             input.ReadMessage(gbInfo_);
             break;
@@ -148,7 +148,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Proto.A8Reflection.Descriptor.MessageTypes[135]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[135]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -177,9 +177,9 @@ namespace Proto {
 
     /// <summary>Field number for the "sort_type" field.</summary>
     public const int SortTypeFieldNumber = 1;
-    private global::Proto.GBSort_Type sortType_ = 0;
+    private global::GBSort_Type sortType_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Proto.GBSort_Type SortType {
+    public global::GBSort_Type SortType {
       get { return sortType_; }
       set {
         sortType_ = value;
@@ -232,9 +232,9 @@ namespace Proto {
 
     /// <summary>Field number for the "req_language_type" field.</summary>
     public const int ReqLanguageTypeFieldNumber = 6;
-    private global::Proto.Project_Language_Type reqLanguageType_ = 0;
+    private global::Project_Language_Type reqLanguageType_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Proto.Project_Language_Type ReqLanguageType {
+    public global::Project_Language_Type ReqLanguageType {
       get { return reqLanguageType_; }
       set {
         reqLanguageType_ = value;
@@ -366,7 +366,7 @@ namespace Proto {
             input.SkipLastField();
             break;
           case 8: {
-            sortType_ = (global::Proto.GBSort_Type) input.ReadEnum();
+            sortType_ = (global::GBSort_Type) input.ReadEnum();
             break;
           }
           case 16: {
@@ -386,7 +386,7 @@ namespace Proto {
             break;
           }
           case 48: {
-            reqLanguageType_ = (global::Proto.Project_Language_Type) input.ReadEnum();
+            reqLanguageType_ = (global::Project_Language_Type) input.ReadEnum();
             break;
           }
         }
@@ -406,7 +406,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Proto.A8Reflection.Descriptor.MessageTypes[136]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[136]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -430,11 +430,11 @@ namespace Proto {
 
     /// <summary>Field number for the "gb_list" field.</summary>
     public const int GbListFieldNumber = 1;
-    private static readonly pb::FieldCodec<global::Proto.GameBoard> _repeated_gbList_codec
-        = pb::FieldCodec.ForMessage(10, global::Proto.GameBoard.Parser);
-    private readonly pbc::RepeatedField<global::Proto.GameBoard> gbList_ = new pbc::RepeatedField<global::Proto.GameBoard>();
+    private static readonly pb::FieldCodec<global::GameBoard_New> _repeated_gbList_codec
+        = pb::FieldCodec.ForMessage(10, global::GameBoard_New.Parser);
+    private readonly pbc::RepeatedField<global::GameBoard_New> gbList_ = new pbc::RepeatedField<global::GameBoard_New>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Proto.GameBoard> GbList {
+    public pbc::RepeatedField<global::GameBoard_New> GbList {
       get { return gbList_; }
     }
 
@@ -516,7 +516,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Proto.A8Reflection.Descriptor.MessageTypes[137]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[137]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -553,9 +553,9 @@ namespace Proto {
 
     /// <summary>Field number for the "gb_answer_info" field.</summary>
     public const int GbAnswerInfoFieldNumber = 7;
-    private global::Proto.GBAnswer gbAnswerInfo_;
+    private global::GBAnswer gbAnswerInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Proto.GBAnswer GbAnswerInfo {
+    public global::GBAnswer GbAnswerInfo {
       get { return gbAnswerInfo_; }
       set {
         gbAnswerInfo_ = value;
@@ -564,9 +564,9 @@ namespace Proto {
 
     /// <summary>Field number for the "gb_files" field.</summary>
     public const int GbFilesFieldNumber = 8;
-    private global::Proto.FileList gbFiles_;
+    private global::FileList gbFiles_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Proto.FileList GbFiles {
+    public global::FileList GbFiles {
       get { return gbFiles_; }
       set {
         gbFiles_ = value;
@@ -647,13 +647,13 @@ namespace Proto {
       }
       if (other.gbAnswerInfo_ != null) {
         if (gbAnswerInfo_ == null) {
-          gbAnswerInfo_ = new global::Proto.GBAnswer();
+          gbAnswerInfo_ = new global::GBAnswer();
         }
         GbAnswerInfo.MergeFrom(other.GbAnswerInfo);
       }
       if (other.gbFiles_ != null) {
         if (gbFiles_ == null) {
-          gbFiles_ = new global::Proto.FileList();
+          gbFiles_ = new global::FileList();
         }
         GbFiles.MergeFrom(other.GbFiles);
       }
@@ -673,14 +673,14 @@ namespace Proto {
           }
           case 58: {
             if (gbAnswerInfo_ == null) {
-              gbAnswerInfo_ = new global::Proto.GBAnswer();
+              gbAnswerInfo_ = new global::GBAnswer();
             }
             input.ReadMessage(gbAnswerInfo_);
             break;
           }
           case 66: {
             if (gbFiles_ == null) {
-              gbFiles_ = new global::Proto.FileList();
+              gbFiles_ = new global::FileList();
             }
             input.ReadMessage(gbFiles_);
             break;
@@ -699,7 +699,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Proto.A8Reflection.Descriptor.MessageTypes[138]; }
+      get { return global::A8Reflection.Descriptor.MessageTypes[138]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -735,9 +735,9 @@ namespace Proto {
 
     /// <summary>Field number for the "gb_answer_info" field.</summary>
     public const int GbAnswerInfoFieldNumber = 2;
-    private global::Proto.GBAnswer gbAnswerInfo_;
+    private global::GBAnswer gbAnswerInfo_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Proto.GBAnswer GbAnswerInfo {
+    public global::GBAnswer GbAnswerInfo {
       get { return gbAnswerInfo_; }
       set {
         gbAnswerInfo_ = value;
@@ -809,7 +809,7 @@ namespace Proto {
       }
       if (other.gbAnswerInfo_ != null) {
         if (gbAnswerInfo_ == null) {
-          gbAnswerInfo_ = new global::Proto.GBAnswer();
+          gbAnswerInfo_ = new global::GBAnswer();
         }
         GbAnswerInfo.MergeFrom(other.GbAnswerInfo);
       }
@@ -829,7 +829,7 @@ namespace Proto {
           }
           case 18: {
             if (gbAnswerInfo_ == null) {
-              gbAnswerInfo_ = new global::Proto.GBAnswer();
+              gbAnswerInfo_ = new global::GBAnswer();
             }
             input.ReadMessage(gbAnswerInfo_);
             break;

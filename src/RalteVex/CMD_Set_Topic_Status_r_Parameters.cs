@@ -75,7 +75,7 @@ namespace RalteVex {
     public static pbr::MessageDescriptor Descriptor {
       // Index 28 is this message's position among the message types of the topic descriptor. The
       // four messages below use 29 to 32, and those numbers must follow that declaration order.
-      get { return global::RalteVex.TopicReflection.Descriptor.MessageTypes[28]; }
+      get { return global::TopicReflection.Descriptor.MessageTypes[28]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -233,7 +233,7 @@ namespace RalteVex {
             // The value goes straight into the field, skipping the setter. A number that
             // Topic_Status does not name is still kept as that cast number, so it survives a read
             // and a rewrite.
-            topicStatus_ = (global::RalteVex.Topic_Status) input.ReadEnum();
+            topicStatus_ = (global::Topic_Status) input.ReadEnum();
             break;
           }
           case 26: {
@@ -302,7 +302,7 @@ namespace RalteVex {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::RalteVex.TopicReflection.Descriptor.MessageTypes[29]; }
+      get { return global::TopicReflection.Descriptor.MessageTypes[29]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -413,7 +413,7 @@ namespace RalteVex {
       // it. A new empty instance is created first when this side has none.
       if (other.topicInfo_ != null) {
         if (topicInfo_ == null) {
-          topicInfo_ = new global::RalteVex.Topic_Info();
+          topicInfo_ = new global::Topic_Info();
         }
         TopicInfo.MergeFrom(other.TopicInfo);
       }
@@ -432,14 +432,14 @@ namespace RalteVex {
             break;
           }
           case 16: {
-            topicStatus_ = (global::RalteVex.Topic_Status) input.ReadEnum();
+            topicStatus_ = (global::Topic_Status) input.ReadEnum();
             break;
           }
           case 26: {
             // Field 3 appearing more than once in the input merges into the same Topic_Info; it
             // does not replace it.
             if (topicInfo_ == null) {
-              topicInfo_ = new global::RalteVex.Topic_Info();
+              topicInfo_ = new global::Topic_Info();
             }
             input.ReadMessage(topicInfo_);
             break;
@@ -487,7 +487,7 @@ namespace RalteVex {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::RalteVex.TopicReflection.Descriptor.MessageTypes[30]; }
+      get { return global::TopicReflection.Descriptor.MessageTypes[30]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -629,7 +629,7 @@ namespace RalteVex {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::RalteVex.TopicReflection.Descriptor.MessageTypes[31]; }
+      get { return global::TopicReflection.Descriptor.MessageTypes[31]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -752,7 +752,7 @@ namespace RalteVex {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::RalteVex.TopicReflection.Descriptor.MessageTypes[32]; }
+      get { return global::TopicReflection.Descriptor.MessageTypes[32]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

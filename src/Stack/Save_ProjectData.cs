@@ -25,7 +25,7 @@ namespace Stack {
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the file descriptor held by
       // StackReflection. Reordering the messages in the schema changes it.
-      get { return global::Stack.StackReflection.Descriptor.MessageTypes[17]; }
+      get { return global::StackReflection.Descriptor.MessageTypes[17]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -164,21 +164,21 @@ namespace Stack {
     /// 74 is the wire tag, (field 9 &lt;&lt; 3) | 2, where 2 is length-delimited. Each node is
     /// written as its own tagged entry.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Stack.Save_NodeData> _repeated_nodeList_codec
-        = pb::FieldCodec.ForMessage(74, global::Stack.Save_NodeData.Parser);
-    private readonly pbc::RepeatedField<global::Stack.Save_NodeData> nodeList_ = new pbc::RepeatedField<global::Stack.Save_NodeData>();
+    private static readonly pb::FieldCodec<global::Save_NodeData> _repeated_nodeList_codec
+        = pb::FieldCodec.ForMessage(74, global::Save_NodeData.Parser);
+    private readonly pbc::RepeatedField<global::Save_NodeData> nodeList_ = new pbc::RepeatedField<global::Save_NodeData>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Stack.Save_NodeData> NodeList {
+    public pbc::RepeatedField<global::Save_NodeData> NodeList {
       get { return nodeList_; }
     }
 
     /// <summary>Field number for the "LocalVariables" field.</summary>
     public const int LocalVariablesFieldNumber = 10;
-    private static readonly pb::FieldCodec<global::Stack.Save_Variable> _repeated_localVariables_codec
-        = pb::FieldCodec.ForMessage(82, global::Stack.Save_Variable.Parser);
-    private readonly pbc::RepeatedField<global::Stack.Save_Variable> localVariables_ = new pbc::RepeatedField<global::Stack.Save_Variable>();
+    private static readonly pb::FieldCodec<global::Save_Variable> _repeated_localVariables_codec
+        = pb::FieldCodec.ForMessage(82, global::Save_Variable.Parser);
+    private readonly pbc::RepeatedField<global::Save_Variable> localVariables_ = new pbc::RepeatedField<global::Save_Variable>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Stack.Save_Variable> LocalVariables {
+    public pbc::RepeatedField<global::Save_Variable> LocalVariables {
       get { return localVariables_; }
     }
 
@@ -198,11 +198,11 @@ namespace Stack {
 
     /// <summary>Field number for the "GlobalVariables" field.</summary>
     public const int GlobalVariablesFieldNumber = 12;
-    private static readonly pb::FieldCodec<global::Stack.Save_Variable> _repeated_globalVariables_codec
-        = pb::FieldCodec.ForMessage(98, global::Stack.Save_Variable.Parser);
-    private readonly pbc::RepeatedField<global::Stack.Save_Variable> globalVariables_ = new pbc::RepeatedField<global::Stack.Save_Variable>();
+    private static readonly pb::FieldCodec<global::Save_Variable> _repeated_globalVariables_codec
+        = pb::FieldCodec.ForMessage(98, global::Save_Variable.Parser);
+    private readonly pbc::RepeatedField<global::Save_Variable> globalVariables_ = new pbc::RepeatedField<global::Save_Variable>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Stack.Save_Variable> GlobalVariables {
+    public pbc::RepeatedField<global::Save_Variable> GlobalVariables {
       get { return globalVariables_; }
     }
 
@@ -218,21 +218,21 @@ namespace Stack {
 
     /// <summary>Field number for the "LocalMessageExtraData" field.</summary>
     public const int LocalMessageExtraDataFieldNumber = 14;
-    private static readonly pb::FieldCodec<global::Stack.Save_MessageExtraData> _repeated_localMessageExtraData_codec
-        = pb::FieldCodec.ForMessage(114, global::Stack.Save_MessageExtraData.Parser);
-    private readonly pbc::RepeatedField<global::Stack.Save_MessageExtraData> localMessageExtraData_ = new pbc::RepeatedField<global::Stack.Save_MessageExtraData>();
+    private static readonly pb::FieldCodec<global::Save_MessageExtraData> _repeated_localMessageExtraData_codec
+        = pb::FieldCodec.ForMessage(114, global::Save_MessageExtraData.Parser);
+    private readonly pbc::RepeatedField<global::Save_MessageExtraData> localMessageExtraData_ = new pbc::RepeatedField<global::Save_MessageExtraData>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Stack.Save_MessageExtraData> LocalMessageExtraData {
+    public pbc::RepeatedField<global::Save_MessageExtraData> LocalMessageExtraData {
       get { return localMessageExtraData_; }
     }
 
     /// <summary>Field number for the "GlobalMessageExtraData" field.</summary>
     public const int GlobalMessageExtraDataFieldNumber = 15;
-    private static readonly pb::FieldCodec<global::Stack.Save_MessageExtraData> _repeated_globalMessageExtraData_codec
-        = pb::FieldCodec.ForMessage(122, global::Stack.Save_MessageExtraData.Parser);
-    private readonly pbc::RepeatedField<global::Stack.Save_MessageExtraData> globalMessageExtraData_ = new pbc::RepeatedField<global::Stack.Save_MessageExtraData>();
+    private static readonly pb::FieldCodec<global::Save_MessageExtraData> _repeated_globalMessageExtraData_codec
+        = pb::FieldCodec.ForMessage(122, global::Save_MessageExtraData.Parser);
+    private readonly pbc::RepeatedField<global::Save_MessageExtraData> globalMessageExtraData_ = new pbc::RepeatedField<global::Save_MessageExtraData>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Stack.Save_MessageExtraData> GlobalMessageExtraData {
+    public pbc::RepeatedField<global::Save_MessageExtraData> GlobalMessageExtraData {
       get { return globalMessageExtraData_; }
     }
 
@@ -242,9 +242,9 @@ namespace Stack {
     /// Null means the field is absent and is not written, which is distinct from a present vector
     /// holding zeros.
     /// </summary>
-    private global::Stack.Save_Vector2 panelPos_;
+    private global::Save_Vector2 panelPos_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Stack.Save_Vector2 PanelPos {
+    public global::Save_Vector2 PanelPos {
       get { return panelPos_; }
       set {
         panelPos_ = value;
@@ -253,11 +253,11 @@ namespace Stack {
 
     /// <summary>Field number for the "FuncDecls" field.</summary>
     public const int FuncDeclsFieldNumber = 17;
-    private static readonly pb::FieldCodec<global::Stack.Save_FunctionDecl> _repeated_funcDecls_codec
-        = pb::FieldCodec.ForMessage(138, global::Stack.Save_FunctionDecl.Parser);
-    private readonly pbc::RepeatedField<global::Stack.Save_FunctionDecl> funcDecls_ = new pbc::RepeatedField<global::Stack.Save_FunctionDecl>();
+    private static readonly pb::FieldCodec<global::Save_FunctionDecl> _repeated_funcDecls_codec
+        = pb::FieldCodec.ForMessage(138, global::Save_FunctionDecl.Parser);
+    private readonly pbc::RepeatedField<global::Save_FunctionDecl> funcDecls_ = new pbc::RepeatedField<global::Save_FunctionDecl>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Stack.Save_FunctionDecl> FuncDecls {
+    public pbc::RepeatedField<global::Save_FunctionDecl> FuncDecls {
       get { return funcDecls_; }
     }
 
@@ -521,7 +521,7 @@ namespace Stack {
       // An existing PanelPos is merged field by field instead of being replaced.
       if (other.panelPos_ != null) {
         if (panelPos_ == null) {
-          panelPos_ = new global::Stack.Save_Vector2();
+          panelPos_ = new global::Save_Vector2();
         }
         PanelPos.MergeFrom(other.PanelPos);
       }
@@ -608,7 +608,7 @@ namespace Stack {
             // A repeated PanelPos in the input is merged into the same instance rather than
             // overwriting it.
             if (panelPos_ == null) {
-              panelPos_ = new global::Stack.Save_Vector2();
+              panelPos_ = new global::Save_Vector2();
             }
             input.ReadMessage(panelPos_);
             break;

@@ -25,8 +25,8 @@ namespace api.panel.v1 {
       get { return Descriptor; }
     }
 
-    private readonly pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info> userCreateTopicMap_ = new pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info>();
-    private readonly pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info> userAttendTopicMap_ = new pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info>();
+    private readonly pbc::MapField<uint, global::User_Topic_Unit_Info> userCreateTopicMap_ = new pbc::MapField<uint, global::User_Topic_Unit_Info>();
+    private readonly pbc::MapField<uint, global::User_Topic_Unit_Info> userAttendTopicMap_ = new pbc::MapField<uint, global::User_Topic_Unit_Info>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public User_Topic_Info() {
@@ -51,10 +51,10 @@ namespace api.panel.v1 {
     /// 2, length-delimited). The last argument is the map's own tag and must match the case in
     /// MergeFrom.
     /// </summary>
-    private static readonly pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info>.Codec _map_userCreateTopicMap_codec
-        = new pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info>.Codec(pb::FieldCodec.ForUInt32(8), pb::FieldCodec.ForMessage(18, global::api.panel.v1.User_Topic_Unit_Info.Parser), 10);
+    private static readonly pbc::MapField<uint, global::User_Topic_Unit_Info>.Codec _map_userCreateTopicMap_codec
+        = new pbc::MapField<uint, global::User_Topic_Unit_Info>.Codec(pb::FieldCodec.ForUInt32(8), pb::FieldCodec.ForMessage(18, global::User_Topic_Unit_Info.Parser), 10);
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info> UserCreateTopicMap {
+    public pbc::MapField<uint, global::User_Topic_Unit_Info> UserCreateTopicMap {
       get { return userCreateTopicMap_; }
     }
 
@@ -63,10 +63,10 @@ namespace api.panel.v1 {
     /// <summary>
     /// Same entry layout as the created-topic codec. Only the outer tag differs: 26, for field 3.
     /// </summary>
-    private static readonly pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info>.Codec _map_userAttendTopicMap_codec
-        = new pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info>.Codec(pb::FieldCodec.ForUInt32(8), pb::FieldCodec.ForMessage(18, global::api.panel.v1.User_Topic_Unit_Info.Parser), 26);
+    private static readonly pbc::MapField<uint, global::User_Topic_Unit_Info>.Codec _map_userAttendTopicMap_codec
+        = new pbc::MapField<uint, global::User_Topic_Unit_Info>.Codec(pb::FieldCodec.ForUInt32(8), pb::FieldCodec.ForMessage(18, global::User_Topic_Unit_Info.Parser), 26);
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::MapField<uint, global::api.panel.v1.User_Topic_Unit_Info> UserAttendTopicMap {
+    public pbc::MapField<uint, global::User_Topic_Unit_Info> UserAttendTopicMap {
       get { return userAttendTopicMap_; }
     }
 
