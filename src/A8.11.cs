@@ -62,7 +62,7 @@ public sealed class CMD_SharedData_CreateDir_r_Parameters : pb::IMessage<CMD_Sha
 
   /// <summary>Field number for the "SharedStatus" field.</summary>
   public const int SharedStatusFieldNumber = 2;
-  private global::Shared_Status sharedStatus_ = global::Shared_Status.None;
+  private global::Shared_Status sharedStatus_ = global::Shared_Status.SHARED_STATUS_TIME_OR_GAME;
   /// <summary>
   ///设置共享权限
   /// </summary>
@@ -111,7 +111,7 @@ public sealed class CMD_SharedData_CreateDir_r_Parameters : pb::IMessage<CMD_Sha
   public override int GetHashCode() {
     int hash = 1;
     if (CreateDir.Length != 0) hash ^= CreateDir.GetHashCode();
-    if (SharedStatus != global::Shared_Status.None) hash ^= SharedStatus.GetHashCode();
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) hash ^= SharedStatus.GetHashCode();
     if (SharedPassword.Length != 0) hash ^= SharedPassword.GetHashCode();
     return hash;
   }
@@ -127,7 +127,7 @@ public sealed class CMD_SharedData_CreateDir_r_Parameters : pb::IMessage<CMD_Sha
       output.WriteRawTag(10);
       output.WriteString(CreateDir);
     }
-    if (SharedStatus != global::Shared_Status.None) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       output.WriteRawTag(16);
       output.WriteEnum((int) SharedStatus);
     }
@@ -143,7 +143,7 @@ public sealed class CMD_SharedData_CreateDir_r_Parameters : pb::IMessage<CMD_Sha
     if (CreateDir.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(CreateDir);
     }
-    if (SharedStatus != global::Shared_Status.None) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SharedStatus);
     }
     if (SharedPassword.Length != 0) {
@@ -160,7 +160,7 @@ public sealed class CMD_SharedData_CreateDir_r_Parameters : pb::IMessage<CMD_Sha
     if (other.CreateDir.Length != 0) {
       CreateDir = other.CreateDir;
     }
-    if (other.SharedStatus != global::Shared_Status.None) {
+    if (other.SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       SharedStatus = other.SharedStatus;
     }
     if (other.SharedPassword.Length != 0) {
@@ -244,7 +244,7 @@ public sealed class CMD_SharedData_CreateDir_a_Parameters : pb::IMessage<CMD_Sha
 
   /// <summary>Field number for the "SharedStatus" field.</summary>
   public const int SharedStatusFieldNumber = 2;
-  private global::Shared_Status sharedStatus_ = global::Shared_Status.None;
+  private global::Shared_Status sharedStatus_ = global::Shared_Status.SHARED_STATUS_TIME_OR_GAME;
   /// <summary>
   ///设置共享权限
   /// </summary>
@@ -278,7 +278,7 @@ public sealed class CMD_SharedData_CreateDir_a_Parameters : pb::IMessage<CMD_Sha
   public override int GetHashCode() {
     int hash = 1;
     if (CreateDir.Length != 0) hash ^= CreateDir.GetHashCode();
-    if (SharedStatus != global::Shared_Status.None) hash ^= SharedStatus.GetHashCode();
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) hash ^= SharedStatus.GetHashCode();
     return hash;
   }
 
@@ -293,7 +293,7 @@ public sealed class CMD_SharedData_CreateDir_a_Parameters : pb::IMessage<CMD_Sha
       output.WriteRawTag(10);
       output.WriteString(CreateDir);
     }
-    if (SharedStatus != global::Shared_Status.None) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       output.WriteRawTag(16);
       output.WriteEnum((int) SharedStatus);
     }
@@ -305,7 +305,7 @@ public sealed class CMD_SharedData_CreateDir_a_Parameters : pb::IMessage<CMD_Sha
     if (CreateDir.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(CreateDir);
     }
-    if (SharedStatus != global::Shared_Status.None) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SharedStatus);
     }
     return size;
@@ -319,7 +319,7 @@ public sealed class CMD_SharedData_CreateDir_a_Parameters : pb::IMessage<CMD_Sha
     if (other.CreateDir.Length != 0) {
       CreateDir = other.CreateDir;
     }
-    if (other.SharedStatus != global::Shared_Status.None) {
+    if (other.SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       SharedStatus = other.SharedStatus;
     }
   }
@@ -383,7 +383,7 @@ public sealed class CMD_SharedData_Check_PW_r_Parameters : pb::IMessage<CMD_Shar
 
   /// <summary>Field number for the "SharedStatus" field.</summary>
   public const int SharedStatusFieldNumber = 1;
-  private global::Shared_Status sharedStatus_ = global::Shared_Status.None;
+  private global::Shared_Status sharedStatus_ = global::Shared_Status.SHARED_STATUS_TIME_OR_GAME;
   /// <summary>
   ///设置共享权限
   /// </summary>
@@ -445,7 +445,7 @@ public sealed class CMD_SharedData_Check_PW_r_Parameters : pb::IMessage<CMD_Shar
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (SharedStatus != global::Shared_Status.None) hash ^= SharedStatus.GetHashCode();
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) hash ^= SharedStatus.GetHashCode();
     if (ReqPath.Length != 0) hash ^= ReqPath.GetHashCode();
     if (Password.Length != 0) hash ^= Password.GetHashCode();
     return hash;
@@ -458,7 +458,7 @@ public sealed class CMD_SharedData_Check_PW_r_Parameters : pb::IMessage<CMD_Shar
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (SharedStatus != global::Shared_Status.None) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       output.WriteRawTag(8);
       output.WriteEnum((int) SharedStatus);
     }
@@ -475,7 +475,7 @@ public sealed class CMD_SharedData_Check_PW_r_Parameters : pb::IMessage<CMD_Shar
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (SharedStatus != global::Shared_Status.None) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SharedStatus);
     }
     if (ReqPath.Length != 0) {
@@ -492,7 +492,7 @@ public sealed class CMD_SharedData_Check_PW_r_Parameters : pb::IMessage<CMD_Shar
     if (other == null) {
       return;
     }
-    if (other.SharedStatus != global::Shared_Status.None) {
+    if (other.SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       SharedStatus = other.SharedStatus;
     }
     if (other.ReqPath.Length != 0) {
@@ -566,7 +566,7 @@ public sealed class CMD_SharedData_Check_PW_a_Parameters : pb::IMessage<CMD_Shar
 
   /// <summary>Field number for the "SharedStatus" field.</summary>
   public const int SharedStatusFieldNumber = 1;
-  private global::Shared_Status sharedStatus_ = global::Shared_Status.None;
+  private global::Shared_Status sharedStatus_ = global::Shared_Status.SHARED_STATUS_TIME_OR_GAME;
   /// <summary>
   ///设置共享权限
   /// </summary>
@@ -628,7 +628,7 @@ public sealed class CMD_SharedData_Check_PW_a_Parameters : pb::IMessage<CMD_Shar
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (SharedStatus != global::Shared_Status.None) hash ^= SharedStatus.GetHashCode();
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) hash ^= SharedStatus.GetHashCode();
     if (ReqPath.Length != 0) hash ^= ReqPath.GetHashCode();
     if (CheckResult != 0) hash ^= CheckResult.GetHashCode();
     return hash;
@@ -641,7 +641,7 @@ public sealed class CMD_SharedData_Check_PW_a_Parameters : pb::IMessage<CMD_Shar
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (SharedStatus != global::Shared_Status.None) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       output.WriteRawTag(8);
       output.WriteEnum((int) SharedStatus);
     }
@@ -658,7 +658,7 @@ public sealed class CMD_SharedData_Check_PW_a_Parameters : pb::IMessage<CMD_Shar
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (SharedStatus != global::Shared_Status.None) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SharedStatus);
     }
     if (ReqPath.Length != 0) {
@@ -675,7 +675,7 @@ public sealed class CMD_SharedData_Check_PW_a_Parameters : pb::IMessage<CMD_Shar
     if (other == null) {
       return;
     }
-    if (other.SharedStatus != global::Shared_Status.None) {
+    if (other.SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       SharedStatus = other.SharedStatus;
     }
     if (other.ReqPath.Length != 0) {
@@ -745,7 +745,7 @@ public sealed class CMD_Store_Add_r_Parameters : pb::IMessage<CMD_Store_Add_r_Pa
 
   /// <summary>Field number for the "StoreType" field.</summary>
   public const int StoreTypeFieldNumber = 1;
-  private global::Store_Type storeType_ = global::Store_Type.InSideStorage;
+  private global::Store_Type storeType_ = global::Store_Type.ILLUSTR;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Store_Type StoreType {
     get { return storeType_; }
@@ -786,7 +786,7 @@ public sealed class CMD_Store_Add_r_Parameters : pb::IMessage<CMD_Store_Add_r_Pa
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (StoreType != global::Store_Type.InSideStorage) hash ^= StoreType.GetHashCode();
+    if (StoreType != global::Store_Type.ILLUSTR) hash ^= StoreType.GetHashCode();
     if (storeData_ != null) hash ^= StoreData.GetHashCode();
     return hash;
   }
@@ -798,7 +798,7 @@ public sealed class CMD_Store_Add_r_Parameters : pb::IMessage<CMD_Store_Add_r_Pa
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    if (StoreType != global::Store_Type.InSideStorage) {
+    if (StoreType != global::Store_Type.ILLUSTR) {
       output.WriteRawTag(8);
       output.WriteEnum((int) StoreType);
     }
@@ -811,7 +811,7 @@ public sealed class CMD_Store_Add_r_Parameters : pb::IMessage<CMD_Store_Add_r_Pa
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
     int size = 0;
-    if (StoreType != global::Store_Type.InSideStorage) {
+    if (StoreType != global::Store_Type.ILLUSTR) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) StoreType);
     }
     if (storeData_ != null) {
@@ -825,7 +825,7 @@ public sealed class CMD_Store_Add_r_Parameters : pb::IMessage<CMD_Store_Add_r_Pa
     if (other == null) {
       return;
     }
-    if (other.StoreType != global::Store_Type.InSideStorage) {
+    if (other.StoreType != global::Store_Type.ILLUSTR) {
       StoreType = other.StoreType;
     }
     if (other.storeData_ != null) {

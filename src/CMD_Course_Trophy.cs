@@ -15,7 +15,7 @@ public sealed class CMD_Set_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
     private uint courseId_;
 
     public const int CourseRaceTypeFieldNumber = 2;
-    private global::Course_Race_Type courseRaceType_ = global::Course_Race_Type.CourseRaceType_10Km;
+    private global::Course_Race_Type courseRaceType_ = global::Course_Race_Type.CRT_NONE;
 
     public const int TrophiesSettingFieldNumber = 3;
     private global::Trophies_Setting trophiesSetting_;
@@ -104,7 +104,7 @@ public sealed class CMD_Set_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
       // like a new one that Equals finds equal.
       int hash = 1;
       if (CourseId != 0) hash ^= CourseId.GetHashCode();
-      if (CourseRaceType != global::Course_Race_Type.CourseRaceType_10Km) hash ^= CourseRaceType.GetHashCode();
+      if (CourseRaceType != global::Course_Race_Type.CRT_NONE) hash ^= CourseRaceType.GetHashCode();
       if (trophiesSetting_ != null) hash ^= TrophiesSetting.GetHashCode();
       return hash;
     }
@@ -125,9 +125,9 @@ public sealed class CMD_Set_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
         output.WriteRawTag(8);
         output.WriteUInt32(CourseId);
       }
-      // CourseRaceType_10Km is treated as the default and is never sent. A receiver cannot tell it
+      // CRT_NONE is treated as the default and is never sent. A receiver cannot tell it
       // apart from a race type that was not set.
-      if (CourseRaceType != global::Course_Race_Type.CourseRaceType_10Km) {
+      if (CourseRaceType != global::Course_Race_Type.CRT_NONE) {
         // Tag 16 is field 2 as a varint: (2 << 3) | 0. The enum is written as its integer value.
         output.WriteRawTag(16);
         output.WriteEnum((int) CourseRaceType);
@@ -150,7 +150,7 @@ public sealed class CMD_Set_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
       if (CourseId != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(CourseId);
       }
-      if (CourseRaceType != global::Course_Race_Type.CourseRaceType_10Km) {
+      if (CourseRaceType != global::Course_Race_Type.CRT_NONE) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CourseRaceType);
       }
       if (trophiesSetting_ != null) {
@@ -168,11 +168,11 @@ public sealed class CMD_Set_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
         return;
       }
       // Only non-default values overwrite. Merging therefore cannot reset CourseId to 0 or the
-      // race type back to CourseRaceType_10Km.
+      // race type back to CRT_NONE.
       if (other.CourseId != 0) {
         CourseId = other.CourseId;
       }
-      if (other.CourseRaceType != global::Course_Race_Type.CourseRaceType_10Km) {
+      if (other.CourseRaceType != global::Course_Race_Type.CRT_NONE) {
         CourseRaceType = other.CourseRaceType;
       }
       // The nested setting is merged into the existing one field by field, not replaced. When this
@@ -353,7 +353,7 @@ public sealed class CMD_Get_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
     private uint courseId_;
 
     public const int CourseRaceTypeFieldNumber = 2;
-    private global::Course_Race_Type courseRaceType_ = global::Course_Race_Type.CourseRaceType_10Km;
+    private global::Course_Race_Type courseRaceType_ = global::Course_Race_Type.CRT_NONE;
 
     public const int TrophiesSettingFieldNumber = 3;
     private global::Trophies_Setting trophiesSetting_;
@@ -435,7 +435,7 @@ public sealed class CMD_Get_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
     public override int GetHashCode() {
       int hash = 1;
       if (CourseId != 0) hash ^= CourseId.GetHashCode();
-      if (CourseRaceType != global::Course_Race_Type.CourseRaceType_10Km) hash ^= CourseRaceType.GetHashCode();
+      if (CourseRaceType != global::Course_Race_Type.CRT_NONE) hash ^= CourseRaceType.GetHashCode();
       if (trophiesSetting_ != null) hash ^= TrophiesSetting.GetHashCode();
       return hash;
     }
@@ -451,9 +451,9 @@ public sealed class CMD_Get_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
         output.WriteRawTag(8);
         output.WriteUInt32(CourseId);
       }
-      // A race type of CourseRaceType_10Km is not written. The reader then falls back to the same
+      // A race type of CRT_NONE is not written. The reader then falls back to the same
       // default.
-      if (CourseRaceType != global::Course_Race_Type.CourseRaceType_10Km) {
+      if (CourseRaceType != global::Course_Race_Type.CRT_NONE) {
         output.WriteRawTag(16);
         output.WriteEnum((int) CourseRaceType);
       }
@@ -469,7 +469,7 @@ public sealed class CMD_Get_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
       if (CourseId != 0) {
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(CourseId);
       }
-      if (CourseRaceType != global::Course_Race_Type.CourseRaceType_10Km) {
+      if (CourseRaceType != global::Course_Race_Type.CRT_NONE) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CourseRaceType);
       }
       if (trophiesSetting_ != null) {
@@ -486,7 +486,7 @@ public sealed class CMD_Get_Course_Trophy_Setting_a_Parameters : pb::IMessage<CM
       if (other.CourseId != 0) {
         CourseId = other.CourseId;
       }
-      if (other.CourseRaceType != global::Course_Race_Type.CourseRaceType_10Km) {
+      if (other.CourseRaceType != global::Course_Race_Type.CRT_NONE) {
         CourseRaceType = other.CourseRaceType;
       }
       // The setting is merged into the existing one, not replaced.

@@ -59,7 +59,7 @@ public sealed class CMD_SharedData_Publish_a_Parameters : pb::IMessage<CMD_Share
 
   /// <summary>Field number for the "SharedStatus" field.</summary>
   public const int SharedStatusFieldNumber = 2;
-  private global::Shared_Status sharedStatus_ = global::Shared_Status.Shared;
+  private global::Shared_Status sharedStatus_ = global::Shared_Status.SHARED_STATUS_TIME_OR_GAME;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Shared_Status SharedStatus {
     get { return sharedStatus_; }
@@ -107,7 +107,7 @@ public sealed class CMD_SharedData_Publish_a_Parameters : pb::IMessage<CMD_Share
     // nothing on either side, so equal messages get equal hashes.
     int hash = 1;
     if (SharedPath.Length != 0) hash ^= SharedPath.GetHashCode();
-    if (SharedStatus != global::Shared_Status.Shared) hash ^= SharedStatus.GetHashCode();
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) hash ^= SharedStatus.GetHashCode();
     if (sharedData_ != null) hash ^= SharedData.GetHashCode();
     return hash;
   }
@@ -121,8 +121,8 @@ public sealed class CMD_SharedData_Publish_a_Parameters : pb::IMessage<CMD_Share
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public void WriteTo(pb::CodedOutputStream output) {
-    // A field holding its default (empty string, Shared, or null) is not written at all. A reader
-    // therefore cannot tell an unset field from one set to its default.
+    // A field holding its default (empty string, SHARED_STATUS_TIME_OR_GAME, or null) is not
+    // written at all. A reader therefore cannot tell an unset field from one set to its default.
     if (SharedPath.Length != 0) {
       // Tag 10 is field 1 with wire type 2 (length-delimited): (1 << 3) | 2. Likewise 16 is field
       // 2 as a varint, (2 << 3) | 0, and 26 is field 3 length-delimited, (3 << 3) | 2. These
@@ -130,7 +130,7 @@ public sealed class CMD_SharedData_Publish_a_Parameters : pb::IMessage<CMD_Share
       output.WriteRawTag(10);
       output.WriteString(SharedPath);
     }
-    if (SharedStatus != global::Shared_Status.Shared) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       output.WriteRawTag(16);
       output.WriteEnum((int) SharedStatus);
     }
@@ -150,7 +150,7 @@ public sealed class CMD_SharedData_Publish_a_Parameters : pb::IMessage<CMD_Share
       // message is nested in another.
       size += 1 + pb::CodedOutputStream.ComputeStringSize(SharedPath);
     }
-    if (SharedStatus != global::Shared_Status.Shared) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SharedStatus);
     }
     if (sharedData_ != null) {
@@ -166,11 +166,11 @@ public sealed class CMD_SharedData_Publish_a_Parameters : pb::IMessage<CMD_Share
       return;
     }
     // Only non-default values in other overwrite this one. Merging can therefore never clear a
-    // field back to empty or to Shared.
+    // field back to empty or to SHARED_STATUS_TIME_OR_GAME.
     if (other.SharedPath.Length != 0) {
       SharedPath = other.SharedPath;
     }
-    if (other.SharedStatus != global::Shared_Status.Shared) {
+    if (other.SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       SharedStatus = other.SharedStatus;
     }
     // The nested FileList is merged field by field rather than replaced. A new instance is created
@@ -270,7 +270,7 @@ public sealed class CMD_SharedData_Update_r_Parameters : pb::IMessage<CMD_Shared
 
   /// <summary>Field number for the "SharedStatus" field.</summary>
   public const int SharedStatusFieldNumber = 2;
-  private global::Shared_Status sharedStatus_ = global::Shared_Status.Shared;
+  private global::Shared_Status sharedStatus_ = global::Shared_Status.SHARED_STATUS_TIME_OR_GAME;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Shared_Status SharedStatus {
     get { return sharedStatus_; }
@@ -327,7 +327,7 @@ public sealed class CMD_SharedData_Update_r_Parameters : pb::IMessage<CMD_Shared
   public override int GetHashCode() {
     int hash = 1;
     if (SharedPath.Length != 0) hash ^= SharedPath.GetHashCode();
-    if (SharedStatus != global::Shared_Status.Shared) hash ^= SharedStatus.GetHashCode();
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) hash ^= SharedStatus.GetHashCode();
     if (updateData_ != null) hash ^= UpdateData.GetHashCode();
     if (SharedPassword.Length != 0) hash ^= SharedPassword.GetHashCode();
     return hash;
@@ -344,7 +344,7 @@ public sealed class CMD_SharedData_Update_r_Parameters : pb::IMessage<CMD_Shared
       output.WriteRawTag(10);
       output.WriteString(SharedPath);
     }
-    if (SharedStatus != global::Shared_Status.Shared) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       output.WriteRawTag(16);
       output.WriteEnum((int) SharedStatus);
     }
@@ -365,7 +365,7 @@ public sealed class CMD_SharedData_Update_r_Parameters : pb::IMessage<CMD_Shared
     if (SharedPath.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(SharedPath);
     }
-    if (SharedStatus != global::Shared_Status.Shared) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SharedStatus);
     }
     if (updateData_ != null) {
@@ -385,7 +385,7 @@ public sealed class CMD_SharedData_Update_r_Parameters : pb::IMessage<CMD_Shared
     if (other.SharedPath.Length != 0) {
       SharedPath = other.SharedPath;
     }
-    if (other.SharedStatus != global::Shared_Status.Shared) {
+    if (other.SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       SharedStatus = other.SharedStatus;
     }
     if (other.updateData_ != null) {
@@ -480,7 +480,7 @@ public sealed class CMD_SharedData_Update_a_Parameters : pb::IMessage<CMD_Shared
 
   /// <summary>Field number for the "SharedStatus" field.</summary>
   public const int SharedStatusFieldNumber = 2;
-  private global::Shared_Status sharedStatus_ = global::Shared_Status.Shared;
+  private global::Shared_Status sharedStatus_ = global::Shared_Status.SHARED_STATUS_TIME_OR_GAME;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Shared_Status SharedStatus {
     get { return sharedStatus_; }
@@ -523,7 +523,7 @@ public sealed class CMD_SharedData_Update_a_Parameters : pb::IMessage<CMD_Shared
   public override int GetHashCode() {
     int hash = 1;
     if (SharedPath.Length != 0) hash ^= SharedPath.GetHashCode();
-    if (SharedStatus != global::Shared_Status.Shared) hash ^= SharedStatus.GetHashCode();
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) hash ^= SharedStatus.GetHashCode();
     if (sharedData_ != null) hash ^= SharedData.GetHashCode();
     return hash;
   }
@@ -539,7 +539,7 @@ public sealed class CMD_SharedData_Update_a_Parameters : pb::IMessage<CMD_Shared
       output.WriteRawTag(10);
       output.WriteString(SharedPath);
     }
-    if (SharedStatus != global::Shared_Status.Shared) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       output.WriteRawTag(16);
       output.WriteEnum((int) SharedStatus);
     }
@@ -555,7 +555,7 @@ public sealed class CMD_SharedData_Update_a_Parameters : pb::IMessage<CMD_Shared
     if (SharedPath.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(SharedPath);
     }
-    if (SharedStatus != global::Shared_Status.Shared) {
+    if (SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SharedStatus);
     }
     if (sharedData_ != null) {
@@ -572,7 +572,7 @@ public sealed class CMD_SharedData_Update_a_Parameters : pb::IMessage<CMD_Shared
     if (other.SharedPath.Length != 0) {
       SharedPath = other.SharedPath;
     }
-    if (other.SharedStatus != global::Shared_Status.Shared) {
+    if (other.SharedStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       SharedStatus = other.SharedStatus;
     }
     if (other.sharedData_ != null) {
@@ -662,7 +662,7 @@ public sealed class CMD_SharedData_Del_r_Parameters : pb::IMessage<CMD_SharedDat
 
   /// <summary>Field number for the "ReqStatus" field.</summary>
   public const int ReqStatusFieldNumber = 2;
-  private global::Shared_Status reqStatus_ = global::Shared_Status.Shared;
+  private global::Shared_Status reqStatus_ = global::Shared_Status.SHARED_STATUS_TIME_OR_GAME;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Shared_Status ReqStatus {
     get { return reqStatus_; }
@@ -705,7 +705,7 @@ public sealed class CMD_SharedData_Del_r_Parameters : pb::IMessage<CMD_SharedDat
   public override int GetHashCode() {
     int hash = 1;
     if (ReqPath.Length != 0) hash ^= ReqPath.GetHashCode();
-    if (ReqStatus != global::Shared_Status.Shared) hash ^= ReqStatus.GetHashCode();
+    if (ReqStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) hash ^= ReqStatus.GetHashCode();
     if (SharedPassword.Length != 0) hash ^= SharedPassword.GetHashCode();
     return hash;
   }
@@ -721,7 +721,7 @@ public sealed class CMD_SharedData_Del_r_Parameters : pb::IMessage<CMD_SharedDat
       output.WriteRawTag(10);
       output.WriteString(ReqPath);
     }
-    if (ReqStatus != global::Shared_Status.Shared) {
+    if (ReqStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       output.WriteRawTag(16);
       output.WriteEnum((int) ReqStatus);
     }
@@ -737,7 +737,7 @@ public sealed class CMD_SharedData_Del_r_Parameters : pb::IMessage<CMD_SharedDat
     if (ReqPath.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(ReqPath);
     }
-    if (ReqStatus != global::Shared_Status.Shared) {
+    if (ReqStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ReqStatus);
     }
     if (SharedPassword.Length != 0) {
@@ -754,7 +754,7 @@ public sealed class CMD_SharedData_Del_r_Parameters : pb::IMessage<CMD_SharedDat
     if (other.ReqPath.Length != 0) {
       ReqPath = other.ReqPath;
     }
-    if (other.ReqStatus != global::Shared_Status.Shared) {
+    if (other.ReqStatus != global::Shared_Status.SHARED_STATUS_TIME_OR_GAME) {
       ReqStatus = other.ReqStatus;
     }
     if (other.SharedPassword.Length != 0) {
