@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class A8_Buy_Lesson_Info : pb::IMessage<A8_Buy_Lesson_Info> {
   private static readonly pb::MessageParser<A8_Buy_Lesson_Info> _parser = new pb::MessageParser<A8_Buy_Lesson_Info>(() => new A8_Buy_Lesson_Info());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -348,5 +349,5 @@ public sealed class A8_Buy_ArObjs_Info : pb::IMessage<A8_Buy_ArObjs_Info> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class FileList : pb::IMessage<FileList> {
   private static readonly pb::MessageParser<FileList> _parser = new pb::MessageParser<FileList>(() => new FileList());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -280,5 +281,5 @@ public sealed class FileNode : pb::IMessage<FileNode> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

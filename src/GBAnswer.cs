@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class GBAnswer : pb::IMessage<GBAnswer> {
   private static readonly pb::MessageParser<GBAnswer> _parser = new pb::MessageParser<GBAnswer>(() => new GBAnswer());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -202,5 +203,5 @@ public sealed class GBAnswer : pb::IMessage<GBAnswer> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

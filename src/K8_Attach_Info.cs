@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class K8_Attach_Info : pb::IMessage<K8_Attach_Info> {
   private static readonly pb::MessageParser<K8_Attach_Info> _parser = new pb::MessageParser<K8_Attach_Info>(() => new K8_Attach_Info());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -176,5 +177,5 @@ public sealed class K8_Attach_Unit : pb::IMessage<K8_Attach_Unit> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

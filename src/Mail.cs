@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class Mail : pb::IMessage<Mail> {
   private static readonly pb::MessageParser<Mail> _parser = new pb::MessageParser<Mail>(() => new Mail());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -90,5 +91,5 @@ public sealed class Mail : pb::IMessage<Mail> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

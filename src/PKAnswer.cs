@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class PKAnswer : pb::IMessage<PKAnswer> {
   private static readonly pb::MessageParser<PKAnswer> _parser = new pb::MessageParser<PKAnswer>(() => new PKAnswer());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -146,5 +147,5 @@ public sealed class PKAnswer : pb::IMessage<PKAnswer> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

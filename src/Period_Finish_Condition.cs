@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class Period_Finish_Condition : pb::IMessage<Period_Finish_Condition> {
   private static readonly pb::MessageParser<Period_Finish_Condition> _parser = new pb::MessageParser<Period_Finish_Condition>(() => new Period_Finish_Condition());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -90,5 +91,5 @@ public sealed class Period_Finish_Condition : pb::IMessage<Period_Finish_Conditi
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class Save_CodeSession : pb::IMessage<Save_CodeSession> {
   private static readonly pb::MessageParser<Save_CodeSession> _parser = new pb::MessageParser<Save_CodeSession>(() => new Save_CodeSession());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -202,5 +203,5 @@ public sealed class Save_CodeSession : pb::IMessage<Save_CodeSession> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

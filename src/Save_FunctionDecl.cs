@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class Save_FunctionPart : pb::IMessage<Save_FunctionPart> {
   private static readonly pb::MessageParser<Save_FunctionPart> _parser = new pb::MessageParser<Save_FunctionPart>(() => new Save_FunctionPart());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -280,5 +281,5 @@ public sealed class Save_FunctionDecl : pb::IMessage<Save_FunctionDecl> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

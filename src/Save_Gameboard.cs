@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class Save_Vector3 : pb::IMessage<Save_Vector3> {
   private static readonly pb::MessageParser<Save_Vector3> _parser = new pb::MessageParser<Save_Vector3>(() => new Save_Vector3());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1281,5 +1282,5 @@ public sealed class Save_Gameboard : pb::IMessage<Save_Gameboard> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class Save_LeaveMessageNode : pb::IMessage<Save_LeaveMessageNode> {
   private static readonly pb::MessageParser<Save_LeaveMessageNode> _parser = new pb::MessageParser<Save_LeaveMessageNode>(() => new Save_LeaveMessageNode());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -470,5 +471,5 @@ public sealed class Save_LeaveMessageData_All : pb::IMessage<Save_LeaveMessageDa
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

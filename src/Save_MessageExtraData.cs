@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class Save_MessageExtraData : pb::IMessage<Save_MessageExtraData> {
   private static readonly pb::MessageParser<Save_MessageExtraData> _parser = new pb::MessageParser<Save_MessageExtraData>(() => new Save_MessageExtraData());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -253,5 +254,5 @@ public sealed class Save_Vector2 : pb::IMessage<Save_Vector2> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class Save_InsertNode : pb::IMessage<Save_InsertNode> {
   private static readonly pb::MessageParser<Save_InsertNode> _parser = new pb::MessageParser<Save_InsertNode>(() => new Save_InsertNode());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -526,5 +527,5 @@ public sealed class Save_StepNode : pb::IMessage<Save_StepNode> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code

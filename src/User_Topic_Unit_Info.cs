@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+#region Messages
 public sealed class User_Topic_Unit_Info : pb::IMessage<User_Topic_Unit_Info> {
   private static readonly pb::MessageParser<User_Topic_Unit_Info> _parser = new pb::MessageParser<User_Topic_Unit_Info>(() => new User_Topic_Unit_Info());
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -90,5 +91,5 @@ public sealed class User_Topic_Unit_Info : pb::IMessage<User_Topic_Unit_Info> {
   }
 
 }
-
+#endregion Messages
 #endregion Designer generated code
